@@ -370,13 +370,13 @@ namespace BelmeRel
             {
                 // Fails with a FormatException on empty or non-numeric text, which is caught
                 // below. A size of 0 gives 0 days.
-                double totalKBHdd = double.Parse(txtCIF_CBRHDDSize.Text.Trim());
+                double totalGBHdd = double.Parse(txtCIF_CBRHDDSize.Text.Trim());
                 // Dividing by 1024 turns MB per hour into GB per hour, so the result is in the
                 // same unit as the GB disk size.
-                double mbPerHour = _CIF_CBR_MB_Per_Hour[cmbxCIF_CBR_MAXRate.SelectedIndex] * channelNo / (1024);
+                double gbPerHour = _CIF_CBR_MB_Per_Hour[cmbxCIF_CBR_MAXRate.SelectedIndex] * channelNo / (1024);
 
-                double hourPerDay = totalKBHdd / (mbPerHour);
-                double days = hourPerDay / 24;
+                double hours = totalGBHdd / (gbPerHour);
+                double days = hours / 24;
 
                 result = days;
                 
@@ -432,12 +432,12 @@ namespace BelmeRel
             try
             {
 
-                double totalKBHdd = double.Parse(txtD1_CBRHDDSize.Text.Trim());
+                double totalGBHdd = double.Parse(txtD1_CBRHDDSize.Text.Trim());
                 // The channel count here is the enum value: 4, 8, 16, or 16 for PS_9316HE. It is
                 // not the 16/64 used on the CIF tabs.
-                double mbPerHour = _D1_CBR_MB_Per_Hour[cmbxD1_CBR_MAXRate.SelectedIndex] * (int)_series / (1024);
-                double hourPerDay = totalKBHdd / (mbPerHour);
-                double days = hourPerDay / 24;
+                double gbPerHour = _D1_CBR_MB_Per_Hour[cmbxD1_CBR_MAXRate.SelectedIndex] * (int)_series / (1024);
+                double hours = totalGBHdd / (gbPerHour);
+                double days = hours / 24;
 
                 result = days;
                 
@@ -489,12 +489,12 @@ namespace BelmeRel
             double result;
             try
             {
-                double totalKBHdd = double.Parse(txtCIF_VBRHDDSize.Text.Trim());
+                double totalGBHdd = double.Parse(txtCIF_VBRHDDSize.Text.Trim());
                 // The first index is quality (row) and the second is bitrate (column). Both were
                 // checked for -1 above, so the lookup stays inside the table.
-                double mbPerHour = _CIF_VBR_MB_Per_Hour[cmbxCIF_VBRPictureQuality.SelectedIndex, cmbxCIF_VBRMAXBitRate.SelectedIndex] * channelNo /(1024);
-                double hourPerDay = totalKBHdd / (mbPerHour);
-                double days = hourPerDay / 24;
+                double gbPerHour = _CIF_VBR_MB_Per_Hour[cmbxCIF_VBRPictureQuality.SelectedIndex, cmbxCIF_VBRMAXBitRate.SelectedIndex] * channelNo /(1024);
+                double hours = totalGBHdd / (gbPerHour);
+                double days = hours / 24;
 
                 result = days;
                 
@@ -537,11 +537,11 @@ namespace BelmeRel
             try
             {
 
-                double totalKBHdd = double.Parse(txtD1_VBRHDDSize.Text.Trim());
+                double totalGBHdd = double.Parse(txtD1_VBRHDDSize.Text.Trim());
                 // The multiplier is (int)_series, as on the D1 CBR tab.
-                double mbPerHour = _D1_VBR_MB_Per_Hour[cmbxD1_VBRPictureQuality.SelectedIndex, cmbxD1_VBRMAXBitRate.SelectedIndex] * (int)_series / (1024);
-                double hourPerDay = totalKBHdd / (mbPerHour);
-                double days = hourPerDay / 24;
+                double gbPerHour = _D1_VBR_MB_Per_Hour[cmbxD1_VBRPictureQuality.SelectedIndex, cmbxD1_VBRMAXBitRate.SelectedIndex] * (int)_series / (1024);
+                double hours = totalGBHdd / (gbPerHour);
+                double days = hours / 24;
                 
                 result = days;
                 txtResult.Text = "บันทึกต่อเนื่องได้: " + days.ToString() + " วัน";
@@ -593,14 +593,14 @@ namespace BelmeRel
             double result;
             try
             {
-                double totalKBHdd = double.Parse(txtPS_9304S_CBRHDDSize.Text.Trim());
+                double totalGBHdd = double.Parse(txtPS_9304S_CBRHDDSize.Text.Trim());
                     
                 // The multiplier 4 is fixed for this model and does not depend on _series. For
                 // example, "Higher" gives 337.5 × 4 / 1024 ≈ 1.318 GB per hour, so a 500 GB disk
                 // lasts about 15.8 days.
-                double mbPerHour = _PS9304S_CBR_MB_Per_Hour[cmbxPS_9304S_CBRPictureQuality.SelectedIndex]*4/ (1024);
-                double hourPerDay = totalKBHdd / (mbPerHour);
-                double days = hourPerDay / 24;
+                double gbPerHour = _PS9304S_CBR_MB_Per_Hour[cmbxPS_9304S_CBRPictureQuality.SelectedIndex]*4/ (1024);
+                double hours = totalGBHdd / (gbPerHour);
+                double days = hours / 24;
 
                 result = days;
                 
@@ -636,13 +636,13 @@ namespace BelmeRel
             double result;
             try
             {
-                double totalKBHdd = double.Parse(txtPS_9308S_CBRHDDSize.Text.Trim());
+                double totalGBHdd = double.Parse(txtPS_9308S_CBRHDDSize.Text.Trim());
                 
                 // The multiplier 8 is fixed for this model. With the same quality, the disk lasts
                 // half as long as on the PS-9304S tab.
-                double mbPerHour = _PS9308S_CBR_MB_Per_Hour[cmbxPS_9308S_CBRPictureQuality.SelectedIndex]*8/ (1024);
-                double hourPerDay = totalKBHdd / (mbPerHour);
-                double days = hourPerDay / 24;
+                double gbPerHour = _PS9308S_CBR_MB_Per_Hour[cmbxPS_9308S_CBRPictureQuality.SelectedIndex]*8/ (1024);
+                double hours = totalGBHdd / (gbPerHour);
+                double days = hours / 24;
 
                 result = days;
                 
