@@ -153,7 +153,7 @@ namespace BelmeRel
             cmbxD1_VBRMAXBitRate.SelectedIndex = 2;
         }
 
-        private void InitCIB_D1_CBR_VBR()
+        private void InitCIF_D1_CBR_VBR()
         {
             InitCIF_CBRPage();
             InitD1_CBRPage();
@@ -181,7 +181,7 @@ namespace BelmeRel
             cmbxPS_9308S_CBRPictureQuality.SelectedIndex = 4;
         }
 
-        private void InitPS_9304S_And_PS__9308S()
+        private void InitPS_9304S_And_PS_9308S()
         {
             InitPS_9304S_CBRPage();
             InitPS_9308S_CBRPage();
@@ -193,8 +193,8 @@ namespace BelmeRel
         /// </summary>
         private void Form1_Load(object sender, EventArgs e)
         {
-            InitCIB_D1_CBR_VBR();
-            InitPS_9304S_And_PS__9308S();
+            InitCIF_D1_CBR_VBR();
+            InitPS_9304S_And_PS_9308S();
             
             txtResult.Text = "โปรดเลือกรุ่น DVR";
         }
@@ -280,7 +280,7 @@ namespace BelmeRel
             _series = Series.PS_9304S;
             // The combo boxes are refilled, so picking a model resets the quality selection to its
             // default.
-            InitPS_9304S_And_PS__9308S();
+            InitPS_9304S_And_PS_9308S();
 
             Enable_PS9304S_And_PS9308S_Tab_And_Disable_The_Rest_Tab();
 
@@ -295,7 +295,7 @@ namespace BelmeRel
         private void rdbtnPS_9308S_CheckedChanged(object sender, EventArgs e)
         {
             _series = Series.PS_9308S;
-            InitPS_9304S_And_PS__9308S();
+            InitPS_9304S_And_PS_9308S();
 
             Enable_PS9304S_And_PS9308S_Tab_And_Disable_The_Rest_Tab();
 
@@ -310,7 +310,7 @@ namespace BelmeRel
         private void rdbtnPS_9316M_CheckedChanged(object sender, EventArgs e)
         {
             _series = Series.PS_9316M;
-            InitCIB_D1_CBR_VBR();
+            InitCIF_D1_CBR_VBR();
 
             Disable_PS9304S_And_PS9308S_Tab_And_Enable_The_Rest_Tab();
 
@@ -324,7 +324,7 @@ namespace BelmeRel
         private void rdbtnPS_9316HE_CheckedChanged(object sender, EventArgs e)
         {
             _series = Series.PS_9316HE;
-            InitCIB_D1_CBR_VBR();
+            InitCIF_D1_CBR_VBR();
 
             Disable_PS9304S_And_PS9308S_Tab_And_Enable_The_Rest_Tab();
 
@@ -396,7 +396,7 @@ namespace BelmeRel
 
             // Runs only when the calculation succeeded. Each catch returns early, so the motion
             // remark is never added to an error message.
-            SetRemarkOfCIB_D1_CBR_VBR_Usage(result);
+            SetRemarkOfCIF_D1_CBR_VBR_Usage(result);
         }
 
         private void cmbxCIF_CBR_MAXRate_SelectedIndexChanged(object sender, EventArgs e)
@@ -454,7 +454,7 @@ namespace BelmeRel
                 return;
             }
 
-            SetRemarkOfCIB_D1_CBR_VBR_Usage(result);
+            SetRemarkOfCIF_D1_CBR_VBR_Usage(result);
         }
 
         private void btnCIF_VBR_Calc_Click(object sender, EventArgs e)
@@ -511,7 +511,7 @@ namespace BelmeRel
                 return;
             }
 
-            SetRemarkOfCIB_D1_CBR_VBR_Usage(result);
+            SetRemarkOfCIF_D1_CBR_VBR_Usage(result);
         }
 
         private void btnD1_VBR_Calc_Click(object sender, EventArgs e)
@@ -557,7 +557,7 @@ namespace BelmeRel
                 return;
             }
 
-            SetRemarkOfCIB_D1_CBR_VBR_Usage(result);
+            SetRemarkOfCIF_D1_CBR_VBR_Usage(result);
         }
 
         /// <summary>
@@ -566,7 +566,7 @@ namespace BelmeRel
         /// continuous days becomes 47.4 and 23.7 days. Outdoor cameras get no number because their
         /// motion rate varies.
         /// </summary>
-        private void SetRemarkOfCIB_D1_CBR_VBR_Usage(double result)
+        private void SetRemarkOfCIF_D1_CBR_VBR_Usage(double result)
         {
             txtResult.Text += "\r\n\r\nหากบันทึกเมื่อมีการเคลื่อนไหวจะได้: \r\n" +
                                       "\r\na. กล้องภายในอพาร์ทเมนท์ทั่วไปมีอัตราการบันทึกภาพต่อเนื่องอยู่ประมาณ6ชั่วโมงจาก24ชั่วโมง ซึ่งในกรณีของการคำนวนนี้คือ: " + (4 * result).ToString() + " (วัน) " +
@@ -617,7 +617,7 @@ namespace BelmeRel
                 return;
             }
 
-            SetRemarkOfCIB_D1_CBR_VBR_Usage(result);
+            SetRemarkOfCIF_D1_CBR_VBR_Usage(result);
         }
 
         private void btnPS_9308s_CBR_Calc_Click(object sender, EventArgs e)
@@ -659,7 +659,7 @@ namespace BelmeRel
                 return;
             }
 
-            SetRemarkOfCIB_D1_CBR_VBR_Usage(result);
+            SetRemarkOfCIF_D1_CBR_VBR_Usage(result);
         }
     }
 }
