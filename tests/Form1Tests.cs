@@ -109,6 +109,8 @@ namespace BelmeRel.Tests
 
         [Theory]
         [InlineData("PS_9316M", "CIF_VBRPage", "btnCIF_VBR_Calc", "txtCIF_VBRHDDSize", "cmbxCIF_VBRPictureQuality=4 cmbxCIF_VBRMAXBitRate=2", "1000", "10.68")]
+        [InlineData("PS_9316HE", "CIF_CBRPage", "btnCIF_CBR_Calc", "txtCIF_CBRHDDSize", "cmbxCIF_CBR_MAXRate=2", "1000", "11.85")]
+        [InlineData("PS_9316HE", "CIF_VBRPage", "btnCIF_VBR_Calc", "txtCIF_VBRHDDSize", "cmbxCIF_VBRPictureQuality=4 cmbxCIF_VBRMAXBitRate=2", "1000", "10.68")]
         [InlineData("PS_9316M", "D1_CBRPage", "btnD1_CBR_Calc", "txtD1_CBRHDDSize", "cmbxD1_CBR_MAXRate=2", "1000", "47.40")]
         [InlineData("PS_9316HE", "D1_VBRPage", "btnD1_VBR_Calc", "txtD1_VBRHDDSize", "cmbxD1_VBRPictureQuality=0 cmbxD1_VBRMAXBitRate=8", "3000", "26.69")]
         [InlineData("PS_9304S", "PS_9304S_CBRPage", "btnPS_9304S_CBR_Calc", "txtPS_9304S_CBRHDDSize", "cmbxPS_9304S_CBRPictureQuality=4", "500", "15.80")]
