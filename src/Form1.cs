@@ -342,8 +342,8 @@ namespace BelmeRel
         /// </summary>
         private void btnCIF_CBR_Calc_Click(object sender, EventArgs e)
         {
-            // Only the two 16-channel models set this value, both to 16 (400fps@CIF). Any other model
-            // keeps -1.
+            // Only the two 16-channel models set this value, both to 16 (400fps@CIF). Any other
+            // model keeps -1.
             double channelNo = -1;
             if (_series == Series.PS_None)
             {
@@ -433,8 +433,8 @@ namespace BelmeRel
             {
 
                 double totalGBHdd = double.Parse(txtD1_CBRHDDSize.Text.Trim());
-                // The channel count here is the enum value: 4 for PS_9316M and 16 for PS_9316HE. It is
-                // not the 16 used for both on the CIF tabs.
+                // The channel count here is the enum value: 4 for PS_9316M and 16 for PS_9316HE.
+                // It is not the 16 used for both on the CIF tabs.
                 double gbPerHour = _D1_CBR_MB_Per_Hour[cmbxD1_CBR_MAXRate.SelectedIndex] * (int)_series / (1024);
                 double hours = totalGBHdd / (gbPerHour);
                 double days = hours / 24;
